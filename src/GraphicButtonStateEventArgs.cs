@@ -1,0 +1,14 @@
+namespace CalroNix
+{
+    /// <summary>
+    /// Callback raised when a button's visual state changes.
+    /// </summary>
+    public delegate void GraphicButtonStateChangedHandler(object sender, GraphicButtonStateEventArgs e);
+
+    public enum eButtonState
+    {
+        Normal,
+        Over,
+        Pressed
+    }
+}
