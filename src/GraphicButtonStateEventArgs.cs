@@ -1,5 +1,17 @@
+using System;
+
 namespace CalroNix
 {
+    public class GraphicButtonStateEventArgs : EventArgs
+    {
+        public GraphicButtonStateEventArgs(eButtonState state)
+        {
+            State = state;
+        }
+
+        public eButtonState State { get; }
+    }
+
     /// <summary>
     /// Callback raised when a button's visual state changes.
     /// </summary>
